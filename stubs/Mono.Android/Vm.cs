@@ -44,6 +44,7 @@ namespace StandIn {
 	public sealed class JString : JObject {
 		public JString (string value) { Value = value; }
 		public string Value { get; }
+		public override string ToString () => Value;
 	}
 
 	[JavaClass ("java/lang/Class")]

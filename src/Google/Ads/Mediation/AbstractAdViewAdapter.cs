@@ -95,7 +95,7 @@ namespace Google.Ads.Mediation {
 		/// <init>
 		/// </java-name>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public AbstractAdViewAdapter ()
+		public unsafe AbstractAdViewAdapter ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -346,7 +346,7 @@ namespace Android.Gms.Ads.Formats {
 			/// from the runtime type. The early return covers an object activated from an existing
 			/// Java instance.
 			/// </summary>
-			public IUnconfirmedClickListenerImplementor (object sender)
+			public unsafe IUnconfirmedClickListenerImplementor (object sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";

@@ -34,7 +34,7 @@ namespace Android.Gms.Ads.Mediation {
 		static IntPtr Validate (IntPtr @as)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (@as, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (@as)}' to type 'com.google.android.gms.ads.mediation.MediationInterstitialAdapter'.");
+				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (@as))}' to type 'com.google.android.gms.ads.mediation.MediationInterstitialAdapter'.");
 			return @as;
 		}
 

@@ -984,7 +984,7 @@ namespace Android.Gms.Ads.NativeAd {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads.nativead']/class[@name='NativeAd.AdChoicesInfo']/method[@name='getImages' and count(parameter)=0]"
 			[Register ("getImages", "()Ljava/util/List;", "GetGetImagesHandler")]
-			public override global::System.Collections.Generic.IList<global::Android.Gms.Ads.NativeAd.NativeAd.Image> Images {
+			public override unsafe global::System.Collections.Generic.IList<global::Android.Gms.Ads.NativeAd.NativeAd.Image> Images {
 				get {
 					// The id joins the Java method name and its JNI signature with a dot;
 					// InvokeAbstractObjectMethod looks the method up by it.
@@ -999,7 +999,7 @@ namespace Android.Gms.Ads.NativeAd {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads.nativead']/class[@name='NativeAd.AdChoicesInfo']/method[@name='getText' and count(parameter)=0]"
 			[Register ("getText", "()Ljava/lang/CharSequence;", "GetGetTextHandler")]
-			public override global::Java.Lang.ICharSequence? TextFormatted {
+			public override unsafe global::Java.Lang.ICharSequence? TextFormatted {
 				get {
 					// The id names getText with its CharSequence signature.
 					const string __id = "getText.()Ljava/lang/CharSequence;";

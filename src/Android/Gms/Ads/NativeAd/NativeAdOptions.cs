@@ -6,42 +6,6 @@ using Java.Interop;
 
 namespace Android.Gms.Ads.NativeAd;
 
-public abstract partial class NativeAd
-{
-	static Delegate? cb_getStore;
-#pragma warning disable 0169
-	static Delegate GetGetStoreHandler ()
-	{
-		if (cb_getStore == null)
-			cb_getStore = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetStore);
-		return cb_getStore;
-	}
-
-	[MethodImpl (MethodImplOptions.NoInlining)]
-	static IntPtr n_GetStore (IntPtr jnienv, IntPtr native__this)
-	{
-		var del = Java.Lang.Object.GetObject<NativeAd>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		string? result = del.Store;
-
-		return JNIEnv.NewString (result);
-	}
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads.nativead']/class[@name='NativeAd']/method[@name='getStore' and count(parameter)=0]"
-	[Register("getStore", "()Ljava/lang/String;", "GetGetStoreHandler")]
-	public virtual unsafe string? Store
-	{
-		get {
-			const string __id = "getStore.()Ljava/lang/String;";
-			try {
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);
-				return JNIEnv.GetString(__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-	}
-
-}
-
 [Register ("com/google/android/gms/ads/nativead/NativeAd", DoNotGenerateAcw = true)]
 internal class NativeAdInvoker : NativeAd
 {

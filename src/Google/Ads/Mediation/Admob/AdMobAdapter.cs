@@ -37,7 +37,7 @@ namespace Google.Ads.Mediation.Admob {
 		/// <init>
 		/// </java-name>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public AdMobAdapter ()
+		public unsafe AdMobAdapter ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
