@@ -114,4 +114,32 @@ public class NativeAdTests {
 		ad.RecordImpression (null);
 		Assert.Equal (1, heard);
 	}
+
+	class UnifiedListener : Java.Lang.Object, Android.Gms.Ads.Formats.UnifiedNativeAd.IOnUnifiedNativeAdLoadedListener {
+		public Android.Gms.Ads.Formats.UnifiedNativeAd? Ad;
+		public void OnUnifiedNativeAdLoaded (Android.Gms.Ads.Formats.UnifiedNativeAd? ad) => Ad = ad;
+	}
+
+	[Fact]
+	public void UnifiedNativeAdIsReadAndReportsBack ()
+	{
+		var served = Served ();
+		AdServer.Clear ();
+		AdServer.Add ("unit/unified", served);
+		var listener = new UnifiedListener ();
+		new AdLoader.Builder (new Context (), "unit/unified").ForUnifiedNativeAd (listener)!.Build ()!.LoadAd (new AdRequest.Builder ().Build ());
+		var ad = listener.Ad!;
+		Assert.Equal (new [] { "Headline", "Body", "Install", "Maker", "1.99", "Store", "Adapter" }, new [] { ad.Headline, ad.Body, ad.CallToAction, ad.Advertiser, ad.Price, ad.Store, ad.MediationAdapterClassName });
+		Assert.Equal (4.5, ad.StarRating.DoubleValue ());
+		Assert.Equal ("https://img/a.png", Assert.Single (ad.Images).Uri!.ToString ());
+		Assert.Equal ("AdChoices", ad.AdChoicesInfo.Text);
+		Assert.True (ad.VideoController.HasVideoContent);
+		var heard = new List<string> ();
+		ad.UnconfirmedClickReceived += (s, e) => heard.Add ("unconfirmed");
+		ad.MuteThisAdEvent += (s, e) => heard.Add ("muted");
+		ad.PerformClick (null);
+		ad.MuteThisAd (ad.MuteThisAdReasons [0]);
+		Assert.Equal (new [] { "unconfirmed", "muted" }, heard);
+		Assert.Equal ("Not interested", served.MutedFor!.Description);
+	}
 }

@@ -41,14 +41,16 @@ namespace Java.Lang {
 		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => GetObject<T> (handle, transfer);
 
 		/// <summary>The peer of the Java object, else a new wrapper of the most derived registered type that is a T, or T's Invoker.</summary>
-		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class
+		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class => (T?) GetObject (handle, typeof (T));
+
+		internal static object? GetObject (IntPtr handle, Type target)
 		{
 			if (Jvm.Get (handle) is not { } o)
 				return null;
-			if (o.Peer is T peer)
-				return peer;
-			var type = Jvm.WrapperType (o, typeof (T));
-			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null)!;
+			if (target.IsInstanceOfType (o.Peer))
+				return o.Peer;
+			var type = Jvm.WrapperType (o, target);
+			return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null)!;
 		}
 
 		public override string? ToString () => Handle == IntPtr.Zero ? base.ToString () : Jvm.Get (Handle)!.ToString ();

@@ -97,9 +97,8 @@ namespace Android.Runtime {
 			if (Jvm.Get<JArray> (handle) is not { } a)
 				return null;
 			var r = Array.CreateInstance (elementType, a.Items.Length);
-			var get = typeof (Java.Lang.Object).GetMethod (nameof (Java.Lang.Object.GetObject), new [] { typeof (IntPtr), typeof (JniHandleOwnership) })!.MakeGenericMethod (elementType);
 			for (int i = 0; i < r.Length; i++)
-				r.SetValue (get.Invoke (null, new object [] { Jvm.ToHandle (a.Items [i]), JniHandleOwnership.DoNotTransfer }), i);
+				r.SetValue (Java.Lang.Object.GetObject (Jvm.ToHandle (a.Items [i]), elementType), i);
 			return r;
 		}
 	}
@@ -125,7 +124,7 @@ namespace Android.Runtime {
 				return null;
 			if (typeof (T) == typeof (string))
 				return l.Items.Select (x => (T) (object) x?.ToString ()!).ToList ();
-			return l.Items.Select (x => (T) (object) Java.Lang.Object.GetObject<Java.Lang.Object> (Jvm.ToHandle (x), transfer)!).ToList ();
+			return l.Items.Select (x => (T) Java.Lang.Object.GetObject (Jvm.ToHandle (x), typeof (T))!).ToList ();
 		}
 
 		public static IntPtr ToLocalJniHandle (IList<T>? items) => JavaList.ToLocalJniHandle (items?.ToList ());
