@@ -279,7 +279,8 @@ namespace StandIn {
 					var v => v,
 				};
 			try {
-				return m.Invoke (target, a);
+				var r = m.Invoke (target, a);
+				return r is string text ? new JString (text) : r;
 			} catch (TargetInvocationException e) {
 				ExceptionDispatchInfo.Capture (e.InnerException!).Throw ();
 				throw;
