@@ -142,4 +142,25 @@ public class MediationTests {
 		Assert.Equal ("own/view", ((JAdView) MediationDriver.BannerView (java)!).AdUnitId);
 		Assert.Equal ("own/view", adapter.BannerView is AdView v ? v.AdUnitId : null);
 	}
+
+	/// <summary>A mediated native ad of an app's adapter, built on Formats.NativeAd.</summary>
+	class OwnNativeAd : Android.Gms.Ads.Formats.NativeAd {
+		public readonly List<string?> Heard = new ();
+		public override void PerformClick (Bundle? p0) => Heard.Add ("click " + p0?.GetString ("asset"));
+		public override bool RecordImpression (Bundle? p0) { Heard.Add ("impression"); return true; }
+		public override void ReportTouchEvent (Bundle? p0) => Heard.Add ("touch");
+	}
+
+	[Fact]
+	public void SdkSideReachesAnOwnNativeAdThroughItsConnectors ()
+	{
+		var ad = new OwnNativeAd ();
+		var java = Jvm.Get (ad.Handle)!;
+		var data = new Bundle ();
+		data.PutString ("asset", "headline");
+		Jvm.Call (java, "performClick.(Landroid/os/Bundle;)V", Jvm.Get (data.Handle));
+		Assert.Equal (true, Jvm.Call (java, "recordImpression.(Landroid/os/Bundle;)Z", (object?) null));
+		Jvm.Call (java, "reportTouchEvent.(Landroid/os/Bundle;)V", (object?) null);
+		Assert.Equal (new [] { "click headline", "impression", "touch" }, ad.Heard);
+	}
 }
