@@ -76,7 +76,7 @@ public class NativeAdTests {
 		var heard = new List<string> ();
 		ad.PaidEvent += (s, e) => heard.Add ($"paid {e.P0!.ValueMicros} {e.P0.CurrencyCode}");
 		ad.MuteThisAdEvent += (s, e) => heard.Add ("muted");
-		ad.UnconfirmedClickReceived += (s, e) => heard.Add ("unconfirmed");
+		ad.UnconfirmedClickReceived += (s, e) => heard.Add ("unconfirmed " + e.P0);
 		ad.UnconfirmedClickCancelled += (s, e) => heard.Add ("cancelled");
 		var data = new Android.OS.Bundle ();
 		data.PutString ("x", "1");
@@ -91,7 +91,7 @@ public class NativeAdTests {
 		ad.MuteThisAd (ad.MuteThisAdReasons! [1]);
 		ad.Destroy ();
 
-		Assert.Equal (new [] { "unconfirmed", "cancelled", "paid 1500 USD", "muted" }, heard);
+		Assert.Equal (new [] { "unconfirmed headline", "cancelled", "paid 1500 USD", "muted" }, heard);
 		Assert.Equal ("1", Assert.Single (served.Clicks)!.Values ["x"]);
 		Assert.Single (served.Impressions);
 		Assert.Single (served.Touches);
@@ -135,11 +135,11 @@ public class NativeAdTests {
 		Assert.Equal ("AdChoices", ad.AdChoicesInfo.Text);
 		Assert.True (ad.VideoController.HasVideoContent);
 		var heard = new List<string> ();
-		ad.UnconfirmedClickReceived += (s, e) => heard.Add ("unconfirmed");
+		ad.UnconfirmedClickReceived += (s, e) => heard.Add ("unconfirmed " + e.AssetId);
 		ad.MuteThisAdEvent += (s, e) => heard.Add ("muted");
 		ad.PerformClick (null);
 		ad.MuteThisAd (ad.MuteThisAdReasons [0]);
-		Assert.Equal (new [] { "unconfirmed", "muted" }, heard);
+		Assert.Equal (new [] { "unconfirmed headline", "muted" }, heard);
 		Assert.Equal ("Not interested", served.MutedFor!.Description);
 	}
 }

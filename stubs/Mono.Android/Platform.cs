@@ -72,7 +72,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/String", DoNotGenerateAcw=true)]
 	public sealed class String : Object, ICharSequence {
-		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { }
 		String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -100,9 +99,6 @@ namespace Android.OS {
 		JBundle Java => Jvm.Get<JBundle> (Handle)!;
 		public void PutString (string key, string? value) => Java.Values [key] = value;
 		public string? GetString (string key) => Java.Values.GetValueOrDefault (key) as string;
-		public void PutInt (string key, int value) => Java.Values [key] = value;
-		public int GetInt (string key) => Java.Values.GetValueOrDefault (key) is int i ? i : 0;
-		public bool ContainsKey (string key) => Java.Values.ContainsKey (key);
 	}
 }
 

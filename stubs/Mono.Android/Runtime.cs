@@ -176,9 +176,6 @@ namespace Java.Interop {
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (bool value) : this () { z = value; }
-		public JniArgumentValue (long value) : this () { j = value; }
-		public JniArgumentValue (float value) : this () { f = value; }
-		public JniArgumentValue (double value) : this () { d = value; }
 	}
 
 	public sealed class JniType {

@@ -327,6 +327,10 @@ namespace Android.Gms.Ads.Formats {
 			}
 
 			string assetId;
+
+			public string AssetId {
+				get { return assetId; }
+			}
 		}
 
 		/// <summary>

@@ -1488,6 +1488,10 @@ namespace Android.Gms.Ads.NativeAd {
 			{
 				this.p0 = p0;
 			}
+
+			public string? P0 {
+				get { return p0; }
+			}
 		}
 
 		[global::Android.Runtime.Register ("mono/com/google/android/gms/ads/nativead/NativeAd_UnconfirmedClickListenerImplementor")]
