@@ -163,4 +163,13 @@ public class MediationTests {
 		Jvm.Call (java, "reportTouchEvent.(Landroid/os/Bundle;)V", (object?) null);
 		Assert.Equal (new [] { "click headline", "impression", "touch" }, ad.Heard);
 	}
+
+	[Fact]
+	public void InvokersRejectObjectsOfAnotherClass ()
+	{
+		var bundle = new Bundle ();
+		var e = Assert.Throws<System.InvalidCastException> (() => Java.Lang.Object.GetObject<IMediationAdRequest> (bundle.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer));
+		Assert.Contains ("android.os.Bundle", e.Message);
+		Assert.Throws<System.InvalidCastException> (() => Java.Lang.Object.GetObject<IMediationInterstitialListener> (bundle.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer));
+	}
 }

@@ -142,4 +142,19 @@ public class NativeAdTests {
 		Assert.Equal (new [] { "unconfirmed headline", "muted" }, heard);
 		Assert.Equal ("Not interested", served.MutedFor!.Description);
 	}
+
+	[Fact]
+	public void FormatsOptionsAreReadAndReachTheServedAd ()
+	{
+		var java = new JFormatsNativeAdOptions { AdChoicesPlacement = 3, ImageOrientation = 2, MediaAspectRatio = 4, MultipleImages = true, VideoOptions = new JVideoOptions { StartMuted = false } };
+		var options = Java.Lang.Object.GetObject<Android.Gms.Ads.Formats.NativeAdOptions> (java.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+		Assert.Equal ((3, 2, 4, true, false, false), (options.AdChoicesPlacement, options.ImageOrientation, options.MediaAspectRatio, options.ShouldRequestMultipleImages (), options.ShouldReturnUrlsForImageAssets (), options.VideoOptions.StartMuted));
+
+		AdServer.Clear ();
+		AdServer.Add ("unit/formats", Served ());
+		var listener = new UnifiedListener ();
+		new AdLoader.Builder (new Context (), "unit/formats").ForUnifiedNativeAd (listener)!.WithNativeAdOptions (options)!.Build ()!.LoadAd (new AdRequest.Builder ().Build ());
+		Assert.Equal (2, listener.Ad!.Images.Count);
+		Assert.False (listener.Ad.VideoController.IsMuted);
+	}
 }

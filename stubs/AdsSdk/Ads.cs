@@ -303,6 +303,8 @@ namespace StandIn.Ads {
 		public JAdLoaderBuilder WithAdListener (JObject? l) { AdListener = l; return this; }
 		[Java ("withNativeAdOptions.(Lcom/google/android/gms/ads/nativead/NativeAdOptions;" + B)]
 		public JAdLoaderBuilder WithNativeAdOptions (JNativeAdOptions? o) { NativeOptions = o; return this; }
+		[Java ("withNativeAdOptions.(Lcom/google/android/gms/ads/formats/NativeAdOptions;" + B)]
+		public JAdLoaderBuilder WithFormatsNativeAdOptions (JFormatsNativeAdOptions? o) { NativeOptions = o?.ToNativeAdOptions (); return this; }
 		[Java ("withAdManagerAdViewOptions.(Lcom/google/android/gms/ads/formats/AdManagerAdViewOptions;" + B)]
 		public JAdLoaderBuilder WithAdManagerAdViewOptions (JAdManagerAdViewOptions? o) { BannerOptions = o; return this; }
 		[Java ("build.()Lcom/google/android/gms/ads/AdLoader;")]

@@ -148,6 +148,26 @@ namespace StandIn.Ads {
 		public JVideoOptions? GetVideoOptions () => VideoOptions;
 	}
 
+	/// <summary>The options of the older native formats, as the SDK hands them out.</summary>
+	[JavaClass (Ids.Formats + "NativeAdOptions")]
+	public sealed class JFormatsNativeAdOptions : JObject {
+		public int AdChoicesPlacement { get; set; } = 1;
+		public int ImageOrientation { get; set; }
+		public int MediaAspectRatio { get; set; } = 1;
+		public bool MultipleImages { get; set; }
+		public bool ReturnUrls { get; set; }
+		public JVideoOptions? VideoOptions { get; set; }
+		[Java ("getAdChoicesPlacement.()I")] public int GetAdChoicesPlacement () => AdChoicesPlacement;
+		[Java ("getImageOrientation.()I")] public int GetImageOrientation () => ImageOrientation;
+		[Java ("getMediaAspectRatio.()I")] public int GetMediaAspectRatio () => MediaAspectRatio;
+		[Java ("shouldRequestMultipleImages.()Z")] public bool ShouldRequestMultipleImages () => MultipleImages;
+		[Java ("shouldReturnUrlsForImageAssets.()Z")] public bool ShouldReturnUrlsForImageAssets () => ReturnUrls;
+		[Java ("getVideoOptions.()Lcom/google/android/gms/ads/VideoOptions;")] public JVideoOptions? GetVideoOptions () => VideoOptions;
+		internal JNativeAdOptions ToNativeAdOptions () => new JNativeAdOptions {
+			AdChoicesPlacement = AdChoicesPlacement, MediaAspectRatio = MediaAspectRatio, MultipleImages = MultipleImages, ReturnUrls = ReturnUrls, VideoOptions = VideoOptions,
+		};
+	}
+
 	[JavaClass (Ids.Pkg + "nativead/NativeAdOptions$Builder")]
 	public sealed class JNativeAdOptionsBuilder : JObject {
 		readonly JNativeAdOptions o = new ();

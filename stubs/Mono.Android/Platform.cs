@@ -50,7 +50,12 @@ namespace Java.Lang {
 			if (target.IsInstanceOfType (o.Peer))
 				return o.Peer;
 			var type = Jvm.WrapperType (o, target);
-			return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null)!;
+			try {
+				return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null)!;
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (e.InnerException);
+				throw;
+			}
 		}
 
 		public override string? ToString () => Handle == IntPtr.Zero ? base.ToString () : Jvm.Get (Handle)!.ToString ();
