@@ -141,6 +141,8 @@ public class MediationTests {
 		Assert.Equal ("yes", java.LastExtras!.Values ["own"]);
 		Assert.Equal ("own/view", ((JAdView) MediationDriver.BannerView (java)!).AdUnitId);
 		Assert.Equal ("own/view", adapter.BannerView is AdView v ? v.AdUnitId : null);
+		MediationDriver.ImmersiveModeUpdated (java, true);
+		Assert.True (java.Immersive);
 	}
 
 	/// <summary>A mediated native ad of an app's adapter, built on Formats.NativeAd.</summary>
