@@ -27,13 +27,7 @@ namespace StandIn.Ads {
 		[Java ("getText.()Ljava/lang/CharSequence;")]
 		public JString GetText () => new JString (Text);
 		[Java ("getImages.()Ljava/util/List;")]
-		public JList GetImages () => ToList (Images);
-		internal static JList ToList (IEnumerable<JObject> items)
-		{
-			var l = new JList ();
-			l.Items.AddRange (items);
-			return l;
-		}
+		public JList GetImages () => new JList (Images);
 	}
 
 	[JavaClass (Ids.Pkg + "VideoController$VideoLifecycleCallbacks")]
@@ -159,14 +153,14 @@ namespace StandIn.Ads {
 		public JImage? GetIcon () => Icon == null ? null : Options?.ReturnUrls == true ? Icon.AsUrlOnly () : Icon;
 		/// <summary>As the loader's options ask: one image unless several were requested, and URLs only when asked.</summary>
 		[Java ("getImages.()Ljava/util/List;")]
-		public JList GetImages () => JAdChoicesInfo.ToList (Images.Take (Options?.MultipleImages == true ? int.MaxValue : 1).Select (i => Options?.ReturnUrls == true ? i.AsUrlOnly () : i));
+		public JList GetImages () => new JList (Images.Take (Options?.MultipleImages == true ? int.MaxValue : 1).Select (i => Options?.ReturnUrls == true ? i.AsUrlOnly () : i));
 		[Java ("getExtras.()Landroid/os/Bundle;")] public JBundle GetExtras () => Extras;
 		[Java ("getAdChoicesInfo.()Lcom/google/android/gms/ads/nativead/NativeAd$AdChoicesInfo;")]
 		[Java ("getAdChoicesInfo.()Lcom/google/android/gms/ads/formats/NativeAd$AdChoicesInfo;")]
 		public JAdChoicesInfo? GetAdChoicesInfo () => AdChoices;
 		[Java ("getResponseInfo.()Lcom/google/android/gms/ads/ResponseInfo;")] public JResponseInfo GetResponseInfo () => ResponseInfo;
 		[Java ("getMediationAdapterClassName.()Ljava/lang/String;")] public string? GetMediationAdapterClassName () => ResponseInfo.AdapterClassName;
-		[Java ("getMuteThisAdReasons.()Ljava/util/List;")] public JList GetMuteThisAdReasons () => JAdChoicesInfo.ToList (MuteReasons);
+		[Java ("getMuteThisAdReasons.()Ljava/util/List;")] public JList GetMuteThisAdReasons () => new JList (MuteReasons);
 		[Java ("getVideoController.()Lcom/google/android/gms/ads/VideoController;")] public JVideoController GetVideoController () => Video;
 		[Java ("isCustomClickGestureEnabled.()Z")] public bool IsCustomClickGestureEnabled () => CustomClickGestureEnabled;
 		[Java ("isCustomMuteThisAdEnabled.()Z")] public bool IsCustomMuteThisAdEnabled () => Options?.CustomMuteThisAd == true;
@@ -235,12 +229,7 @@ namespace StandIn.Ads {
 
 		[Java ("getCustomTemplateId.()Ljava/lang/String;")] public string GetCustomTemplateId () => TemplateId;
 		[Java ("getAvailableAssetNames.()Ljava/util/List;")]
-		public JList GetAvailableAssetNames ()
-		{
-			var l = new JList ();
-			l.Items.AddRange (Texts.Keys.Concat (Images.Keys).Select (k => new JString (k)));
-			return l;
-		}
+		public JList GetAvailableAssetNames () => new JList (Texts.Keys.Concat (Images.Keys).Select (k => new JString (k)));
 		[Java ("getText.(Ljava/lang/String;)Ljava/lang/CharSequence;")] public JString? GetText (string name) => Texts.TryGetValue (name, out var t) ? new JString (t) : null;
 		[Java ("getImage.(Ljava/lang/String;)Lcom/google/android/gms/ads/formats/NativeAd$Image;")] public JImage? GetImage (string name) => Images.GetValueOrDefault (name);
 		[Java ("getVideoController.()Lcom/google/android/gms/ads/VideoController;")] public JVideoController GetVideoController () => Video;
@@ -262,6 +251,7 @@ namespace StandIn.Ads {
 		public JBanner (int width, int height) { Width = width; Height = height; }
 		public int Width { get; }
 		public int Height { get; }
+		internal bool Fits (JAdSize size) => size.Width == Width && size.Height == Height;
 	}
 
 	[JavaClass (Ids.Pkg + "admanager/AdManagerAdView")]
@@ -328,7 +318,7 @@ namespace StandIn.Ads {
 		bool Accepts (JObject ad) => ad switch {
 			JNativeAd => b.NativeListener != null || b.UnifiedListener != null,
 			JCustomTemplateAd t => b.Templates.ContainsKey (t.TemplateId),
-			JBanner s => b.BannerListener != null && b.Sizes.Any (z => z.Width == s.Width && z.Height == s.Height),
+			JBanner s => b.BannerListener != null && b.Sizes.Any (s.Fits),
 			_ => false,
 		};
 
@@ -370,7 +360,7 @@ namespace StandIn.Ads {
 					Jvm.Call (loaded, "onCustomTemplateAdLoaded.(Lcom/google/android/gms/ads/formats/NativeCustomTemplateAd;)V", t);
 				break;
 			case JBanner s:
-				var view = new JAdManagerAdView { AdUnitId = b.AdUnitId, AdSize = b.Sizes.First (z => z.Width == s.Width && z.Height == s.Height), Options = b.BannerOptions };
+				var view = new JAdManagerAdView { AdUnitId = b.AdUnitId, AdSize = b.Sizes.First (s.Fits), Options = b.BannerOptions };
 				view.Init (b.Context);
 				Jvm.Call (b.BannerListener!, "onAdManagerAdViewLoaded.(Lcom/google/android/gms/ads/admanager/AdManagerAdView;)V", view);
 				break;

@@ -27,12 +27,7 @@ namespace StandIn.Ads {
 		[Java ("getBirthday.()Ljava/util/Date;")] public JDate? GetBirthday () => Birthday;
 		[Java ("getGender.()I")] public int GetGender () => Gender;
 		[Java ("getKeywords.()Ljava/util/Set;")]
-		public JSet GetKeywords ()
-		{
-			var s = new JSet ();
-			s.Items.AddRange (Keywords.Distinct ().Select (k => new JString (k)));
-			return s;
-		}
+		public JSet GetKeywords () => new JSet (Keywords.Distinct ().Select (k => new JString (k)));
 		[Java ("getLocation.()Landroid/location/Location;")] public JLocation? GetLocation () => Location;
 		[Java ("isTesting.()Z")] public bool IsTesting () => Testing;
 		[Java ("isDesignedForFamilies.()Z")] public bool IsDesignedForFamilies () => DesignedForFamilies;
@@ -121,7 +116,7 @@ namespace StandIn.Ads {
 			var view = new JAdView { AdUnitId = unit, AdSize = size };
 			view.Init (context);
 			Fields ["mAdView"] = view;
-			var served = string.IsNullOrEmpty (unit) ? new () : AdServer.Take (unit, 1, a => a is JBanner b && b.Width == size.Width && b.Height == size.Height);
+			var served = string.IsNullOrEmpty (unit) ? new () : AdServer.Take (unit, 1, a => a is JBanner b && b.Fits (size));
 			Report (listener, M.Banner, served.Count > 0);
 		}
 

@@ -106,15 +106,7 @@ namespace Android.Runtime {
 	public class JavaList {
 		internal static object? ToJava (object? item) => item is IJavaObject j ? Jvm.Get (j.Handle) : item is string s ? new JString (s) : item;
 
-		public static IntPtr ToLocalJniHandle (IList? items)
-		{
-			if (items == null)
-				return IntPtr.Zero;
-			var l = new JList ();
-			foreach (var item in items)
-				l.Items.Add (ToJava (item));
-			return l.Handle;
-		}
+		public static IntPtr ToLocalJniHandle (IList? items) => items == null ? IntPtr.Zero : new JList (items.Cast<object?> ().Select (ToJava)).Handle;
 	}
 
 	public class JavaList<T> : JavaList {
@@ -133,15 +125,7 @@ namespace Android.Runtime {
 	public class JavaSet<T> {
 		public static ICollection<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaList<T>.FromJniHandle (handle, transfer);
 
-		public static IntPtr ToLocalJniHandle (ICollection<T>? items)
-		{
-			if (items == null)
-				return IntPtr.Zero;
-			var set = new JSet ();
-			foreach (var item in items)
-				set.Items.Add (JavaList.ToJava (item));
-			return set.Handle;
-		}
+		public static IntPtr ToLocalJniHandle (ICollection<T>? items) => items == null ? IntPtr.Zero : new JSet (items.Select (i => JavaList.ToJava (i))).Handle;
 	}
 
 	public static class CharSequence {

@@ -55,11 +55,13 @@ namespace StandIn {
 
 	[JavaClass ("java/util/ArrayList", "java/util/List")]
 	public class JList : JObject {
-		public List<object?> Items { get; } = new ();
+		public JList (IEnumerable<object?>? items = null) { Items = items?.ToList () ?? new (); }
+		public List<object?> Items { get; }
 	}
 
 	[JavaClass ("java/util/HashSet", "java/util/Set")]
 	public sealed class JSet : JList {
+		public JSet (IEnumerable<object?>? items = null) : base (items) { }
 	}
 
 	[JavaClass ("[Ljava/lang/Object;")]
@@ -73,6 +75,7 @@ namespace StandIn {
 		static readonly Dictionary<IntPtr, JObject> objects = new ();
 		static readonly Dictionary<string, JClass> classes = new ();
 		static readonly Dictionary<IntPtr, string> methodIds = new ();
+		static readonly Dictionary<string, IntPtr> methodHandles = new ();
 		static readonly Dictionary<(Type, string), MethodInfo?> javaMethods = new ();
 		static readonly Dictionary<(Type, string), Delegate?> handlers = new ();
 		static Dictionary<string, Type>? javaTypes;
@@ -121,11 +124,10 @@ namespace StandIn {
 		{
 			var id = name + "." + signature;
 			lock (gate) {
-				foreach (var p in methodIds)
-					if (p.Value == id)
-						return p.Key;
-				var h = new IntPtr (methodIds.Count + 1);
-				methodIds [h] = id;
+				if (!methodHandles.TryGetValue (id, out var h)) {
+					methodHandles [id] = h = new IntPtr (methodIds.Count + 1);
+					methodIds [h] = id;
+				}
 				return h;
 			}
 		}
