@@ -50,12 +50,7 @@ namespace Java.Lang {
 			if (target.IsInstanceOfType (o.Peer))
 				return o.Peer;
 			var type = Jvm.WrapperType (o, target);
-			try {
-				return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null)!;
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (e.InnerException);
-				throw;
-			}
+			return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null)!;
 		}
 
 		public override string? ToString () => Handle == IntPtr.Zero ? base.ToString () : Jvm.Get (Handle)!.ToString ();

@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using Android.Runtime;
 
 namespace StandIn {
@@ -280,13 +279,8 @@ namespace StandIn {
 					string s when ps [i].ParameterType != typeof (string) => new JString (s),
 					var v => v,
 				};
-			try {
-				var r = m.Invoke (target, a);
-				return r is string text ? new JString (text) : r;
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfo.Capture (e.InnerException!).Throw ();
-				throw;
-			}
+			var r = m.Invoke (target, BindingFlags.DoNotWrapExceptions, null, a, null);
+			return r is string text ? new JString (text) : r;
 		}
 
 		static MethodInfo? FindJava (Type type, string id)
@@ -340,19 +334,14 @@ namespace StandIn {
 
 		static object? CallManaged (Delegate d, JObject target, object?[] args)
 		{
-			var ps = d.GetType ().GetMethod ("Invoke")!.GetParameters ();
+			var invoke = d.GetType ().GetMethod ("Invoke")!;
+			var ps = invoke.GetParameters ();
 			var a = new object? [ps.Length];
 			a [0] = Env;
 			a [1] = target.Handle;
 			for (int i = 2; i < ps.Length; i++)
 				a [i] = ps [i].ParameterType == typeof (IntPtr) ? ToHandle (args [i - 2]) : args [i - 2];
-			object? r;
-			try {
-				r = d.DynamicInvoke (a);
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfo.Capture (e.InnerException!).Throw ();
-				throw;
-			}
+			var r = invoke.Invoke (d, BindingFlags.DoNotWrapExceptions, null, a, null);
 			return r is IntPtr h ? Get (h) : r;
 		}
 
