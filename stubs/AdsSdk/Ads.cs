@@ -254,13 +254,17 @@ namespace StandIn.Ads {
 		internal bool Fits (JAdSize size) => size.Width == Width && size.Height == Height;
 	}
 
-	[JavaClass (Ids.Pkg + "admanager/AdManagerAdView")]
-	public sealed class JAdManagerAdView : JView {
+	/// <summary>What AdView and AdManagerAdView share: the unit and size of the banner they show.</summary>
+	public abstract class JBaseAdView : JView {
 		public string? AdUnitId { get; set; }
 		public JAdSize? AdSize { get; set; }
-		public JAdManagerAdViewOptions? Options { get; set; }
 		[Java ("getAdUnitId.()Ljava/lang/String;")] public string? GetAdUnitId () => AdUnitId;
 		[Java ("getAdSize.()Lcom/google/android/gms/ads/AdSize;")] public JAdSize? GetAdSize () => AdSize;
+	}
+
+	[JavaClass (Ids.Pkg + "admanager/AdManagerAdView")]
+	public sealed class JAdManagerAdView : JBaseAdView {
+		public JAdManagerAdViewOptions? Options { get; set; }
 	}
 
 	[JavaClass (Ids.Pkg + "AdLoader$Builder")]

@@ -9,6 +9,10 @@ namespace StandIn.Ads {
 		public const string Pkg = "com/google/android/gms/ads/mediation/";
 		public const string Banner = "(Lcom/google/android/gms/ads/mediation/MediationBannerAdapter;";
 		public const string Interstitial = "(Lcom/google/android/gms/ads/mediation/MediationInterstitialAdapter;";
+		public const string RequestBanner = "requestBannerAd.(Landroid/content/Context;Lcom/google/android/gms/ads/mediation/MediationBannerListener;Landroid/os/Bundle;Lcom/google/android/gms/ads/AdSize;Lcom/google/android/gms/ads/mediation/MediationAdRequest;Landroid/os/Bundle;)V";
+		public const string RequestInterstitial = "requestInterstitialAd.(Landroid/content/Context;Lcom/google/android/gms/ads/mediation/MediationInterstitialListener;Landroid/os/Bundle;Lcom/google/android/gms/ads/mediation/MediationAdRequest;Landroid/os/Bundle;)V";
+		public const string BuildExtras = "buildExtrasBundle.(Landroid/os/Bundle;Landroid/os/Bundle;)Landroid/os/Bundle;";
+		public const string AdUnitId = "getAdUnitId.(Landroid/os/Bundle;)Ljava/lang/String;";
 	}
 
 	/// <summary>An interstitial in the server's inventory.</summary>
@@ -52,20 +56,17 @@ namespace StandIn.Ads {
 
 	/// <summary>Drives a mediation adapter (given by its Java object) the way the SDK does.</summary>
 	public static class MediationDriver {
-		const string Ctx = "Landroid/content/Context;";
 		public static JMediationListener RequestBanner (JObject adapter, JBundle serverParameters, JAdSize size, JMediationAdRequest request, JBundle? extras = null)
 		{
 			var l = new JMediationListener ();
-			Jvm.Call (adapter, "requestBannerAd.(" + Ctx + "Lcom/google/android/gms/ads/mediation/MediationBannerListener;Landroid/os/Bundle;Lcom/google/android/gms/ads/AdSize;Lcom/google/android/gms/ads/mediation/MediationAdRequest;Landroid/os/Bundle;)V",
-				new JContext (), l, serverParameters, size, request, extras);
+			Jvm.Call (adapter, M.RequestBanner, new JContext (), l, serverParameters, size, request, extras);
 			return l;
 		}
 		public static JObject? BannerView (JObject adapter) => (JObject?) Jvm.Call (adapter, "getBannerView.()Landroid/view/View;");
 		public static JMediationListener RequestInterstitial (JObject adapter, JBundle serverParameters, JMediationAdRequest request, JBundle? extras = null)
 		{
 			var l = new JMediationListener ();
-			Jvm.Call (adapter, "requestInterstitialAd.(" + Ctx + "Lcom/google/android/gms/ads/mediation/MediationInterstitialListener;Landroid/os/Bundle;Lcom/google/android/gms/ads/mediation/MediationAdRequest;Landroid/os/Bundle;)V",
-				new JContext (), l, serverParameters, request, extras);
+			Jvm.Call (adapter, M.RequestInterstitial, new JContext (), l, serverParameters, request, extras);
 			return l;
 		}
 		public static void ShowInterstitial (JObject adapter) => Jvm.Call (adapter, "showInterstitial.()V");
@@ -73,17 +74,13 @@ namespace StandIn.Ads {
 		public static void Resume (JObject adapter) => Jvm.Call (adapter, "onResume.()V");
 		public static void Destroy (JObject adapter) => Jvm.Call (adapter, "onDestroy.()V");
 		public static void ImmersiveModeUpdated (JObject adapter, bool enabled) => Jvm.Call (adapter, "onImmersiveModeUpdated.(Z)V", enabled);
-		public static string? AdUnitId (JObject adapter, JBundle serverParameters) => Jvm.CallString (adapter, "getAdUnitId.(Landroid/os/Bundle;)Ljava/lang/String;", serverParameters);
+		public static string? AdUnitId (JObject adapter, JBundle serverParameters) => Jvm.CallString (adapter, M.AdUnitId, serverParameters);
 		public static JBundle? BuildExtras (JObject adapter, JBundle? serverParameters, JBundle? networkExtras) =>
-			(JBundle?) Jvm.Call (adapter, "buildExtrasBundle.(Landroid/os/Bundle;Landroid/os/Bundle;)Landroid/os/Bundle;", serverParameters, networkExtras);
+			(JBundle?) Jvm.Call (adapter, M.BuildExtras, serverParameters, networkExtras);
 	}
 
 	[JavaClass (Ids.Pkg + "AdView")]
-	public sealed class JAdView : JView {
-		public string? AdUnitId { get; set; }
-		public JAdSize? AdSize { get; set; }
-		[Java ("getAdUnitId.()Ljava/lang/String;")] public string? GetAdUnitId () => AdUnitId;
-		[Java ("getAdSize.()Lcom/google/android/gms/ads/AdSize;")] public JAdSize? GetAdSize () => AdSize;
+	public sealed class JAdView : JBaseAdView {
 	}
 
 	[JavaClass (Ids.Pkg + "interstitial/InterstitialAd")]
@@ -100,16 +97,16 @@ namespace StandIn.Ads {
 		public JBundle? LastExtras { get; private set; }
 		JObject? interstitialListener;
 
-		[Java ("getAdUnitId.(Landroid/os/Bundle;)Ljava/lang/String;")]
+		[Java (M.AdUnitId)]
 		public string? GetAdUnitId (JBundle? serverParameters) => serverParameters?.Values.GetValueOrDefault ("pubid") as string;
 
 		string? Prepare (JBundle? serverParameters, JBundle? extras)
 		{
-			LastExtras = (JBundle?) Jvm.Call (this, "buildExtrasBundle.(Landroid/os/Bundle;Landroid/os/Bundle;)Landroid/os/Bundle;", serverParameters, extras);
-			return Jvm.CallString (this, "getAdUnitId.(Landroid/os/Bundle;)Ljava/lang/String;", serverParameters);
+			LastExtras = (JBundle?) Jvm.Call (this, M.BuildExtras, serverParameters, extras);
+			return Jvm.CallString (this, M.AdUnitId, serverParameters);
 		}
 
-		[Java ("requestBannerAd.(Landroid/content/Context;Lcom/google/android/gms/ads/mediation/MediationBannerListener;Landroid/os/Bundle;Lcom/google/android/gms/ads/AdSize;Lcom/google/android/gms/ads/mediation/MediationAdRequest;Landroid/os/Bundle;)V")]
+		[Java (M.RequestBanner)]
 		public void RequestBannerAd (JContext? context, JObject listener, JBundle? serverParameters, JAdSize size, JObject request, JBundle? extras)
 		{
 			var unit = Prepare (serverParameters, extras);
@@ -134,7 +131,7 @@ namespace StandIn.Ads {
 		[Java ("getBannerView.()Landroid/view/View;")]
 		public JObject? GetBannerView () => Fields.GetValueOrDefault ("mAdView");
 
-		[Java ("requestInterstitialAd.(Landroid/content/Context;Lcom/google/android/gms/ads/mediation/MediationInterstitialListener;Landroid/os/Bundle;Lcom/google/android/gms/ads/mediation/MediationAdRequest;Landroid/os/Bundle;)V")]
+		[Java (M.RequestInterstitial)]
 		public void RequestInterstitialAd (JContext? context, JObject listener, JBundle? serverParameters, JObject request, JBundle? extras)
 		{
 			var unit = Prepare (serverParameters, extras);
@@ -170,7 +167,7 @@ namespace StandIn.Ads {
 	[JavaClass ("com/google/ads/mediation/admob/AdMobAdapter")]
 	public sealed class JAdMobAdapter : JAbstractAdViewAdapter {
 		/// <summary>The network extras, with the adapter's mark.</summary>
-		[Java ("buildExtrasBundle.(Landroid/os/Bundle;Landroid/os/Bundle;)Landroid/os/Bundle;")]
+		[Java (M.BuildExtras)]
 		public JBundle BuildExtrasBundle (JBundle? serverParameters, JBundle? networkExtras)
 		{
 			var b = new JBundle ();
