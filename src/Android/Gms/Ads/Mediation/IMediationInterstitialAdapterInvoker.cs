@@ -26,31 +26,31 @@ namespace Android.Gms.Ads.Mediation {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static new global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter? GetObject (IntPtr @as, global::Android.Runtime.JniHandleOwnership by)
+		public static new global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (@as, by);
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (handle, transfer);
 		}
 
-		static IntPtr Validate (IntPtr @as)
+		static IntPtr Validate (IntPtr handle)
 		{
-			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (@as, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (@as))}' to type 'com.google.android.gms.ads.mediation.MediationInterstitialAdapter'.");
-			return @as;
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.google.android.gms.ads.mediation.MediationInterstitialAdapter'.");
+			return handle;
 		}
 
-		protected override void Dispose (bool @as)
+		protected override void Dispose (bool disposing)
 		{
 			if (this.class_ref != IntPtr.Zero)
 				global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
 			this.class_ref = IntPtr.Zero;
-			base.Dispose (@as);
+			base.Dispose (disposing);
 		}
 
-		public IMediationInterstitialAdapterInvoker (IntPtr @as, global::Android.Runtime.JniHandleOwnership by) : base (Validate (@as) , by)
+		public IMediationInterstitialAdapterInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle) , transfer)
 		{
-			var @do = global::Android.Runtime.JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
-			class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (@do);
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (@do);
+			var local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate? cb_requestInterstitialAd_Landroid_content_Context_Lcom_google_android_gms_ads_mediation_MediationInterstitialListener_Landroid_os_Bundle_Lcom_google_android_gms_ads_mediation_MediationAdRequest_Landroid_os_Bundle_;
@@ -123,7 +123,7 @@ namespace Android.Gms.Ads.Mediation {
 
 		static void n_OnDestroy (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Android.Gms.Ads.Mediation.IMediationAdapter __this = (global::Android.Gms.Ads.Mediation.IMediationAdapter) global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Gms.Ads.Mediation.IMediationAdapter __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnDestroy ();
 		}
 #pragma warning restore 0169
@@ -147,7 +147,7 @@ namespace Android.Gms.Ads.Mediation {
 
 		static void n_OnPause (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Android.Gms.Ads.Mediation.IMediationAdapter __this = (global::Android.Gms.Ads.Mediation.IMediationAdapter) global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Gms.Ads.Mediation.IMediationAdapter __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnPause ();
 		}
 #pragma warning restore 0169
@@ -171,7 +171,7 @@ namespace Android.Gms.Ads.Mediation {
 
 		static void n_OnResume (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Android.Gms.Ads.Mediation.IMediationAdapter __this = (global::Android.Gms.Ads.Mediation.IMediationAdapter) global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Gms.Ads.Mediation.IMediationAdapter __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnResume ();
 		}
 #pragma warning restore 0169
