@@ -218,12 +218,12 @@ internal class IMediationBannerListenerInvoker : global::Java.Lang.Object, globa
 	/// Both arguments are object handles; a null handle for the error becomes a null AdError in
 	/// managed code.
 	/// </summary>
-	static void n_OnAdFailedToLoad2_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_Lcom_google_android_gms_ads_AdError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_errorCode)
+	static void n_OnAdFailedToLoad2_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_Lcom_google_android_gms_ads_AdError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter, IntPtr native_adError)
 	{
 		global::Android.Gms.Ads.Mediation.IMediationBannerListener? __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationBannerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		global::Android.Gms.Ads.Mediation.IMediationBannerAdapter? p0 = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationBannerAdapter> (native_p0, JniHandleOwnership.DoNotTransfer);
-		global::Android.Gms.Ads.AdError? errorCode = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdError> (native_errorCode, JniHandleOwnership.DoNotTransfer);
-		__this.OnAdFailedToLoad2 (p0, errorCode);
+		global::Android.Gms.Ads.Mediation.IMediationBannerAdapter? adapter = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationBannerAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+		global::Android.Gms.Ads.AdError? adError = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdError> (native_adError, JniHandleOwnership.DoNotTransfer);
+		__this.OnAdFailedToLoad2 (adapter, adError);
 	}
 #pragma warning restore 0169
 
@@ -232,15 +232,15 @@ internal class IMediationBannerListenerInvoker : global::Java.Lang.Object, globa
 	/// Selects the Java overload by its full signature, ending in AdError;)V, so it cannot resolve
 	/// to the int version even though the method name is the same.
 	/// </summary>
-	public unsafe void OnAdFailedToLoad2 (global::Android.Gms.Ads.Mediation.IMediationBannerAdapter? p0, global::Android.Gms.Ads.AdError? errorCode)
+	public unsafe void OnAdFailedToLoad2 (global::Android.Gms.Ads.Mediation.IMediationBannerAdapter? adapter, global::Android.Gms.Ads.AdError? adError)
 	{
 		if (id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_Lcom_google_android_gms_ads_AdError_ == IntPtr.Zero)
 			id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_Lcom_google_android_gms_ads_AdError_ = JNIEnv.GetMethodID (class_ref, "onAdFailedToLoad", "(Lcom/google/android/gms/ads/mediation/MediationBannerAdapter;Lcom/google/android/gms/ads/AdError;)V");
 		// There are two slots, one each for the adapter and the error object, and each is sent as
 		// a handle or as IntPtr.Zero for null.
 		JValue* __args = stackalloc JValue [2];
-		__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-		__args [1] = new JValue (errorCode == null ? IntPtr.Zero : ((global::Java.Lang.Object) errorCode).Handle);
+		__args [0] = new JValue (adapter == null ? IntPtr.Zero : ((global::Java.Lang.Object) adapter).Handle);
+		__args [1] = new JValue (adError == null ? IntPtr.Zero : ((global::Java.Lang.Object) adError).Handle);
 		JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationBannerAdapter_Lcom_google_android_gms_ads_AdError_, __args);
 	}
 

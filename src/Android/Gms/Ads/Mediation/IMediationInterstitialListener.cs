@@ -13,7 +13,7 @@ namespace Android.Gms.Ads.Mediation {
 		void OnAdClosed (global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter? adapter);
 
 		[Register ("onAdFailedToLoad", "(Lcom/google/android/gms/ads/mediation/MediationInterstitialAdapter;Lcom/google/android/gms/ads/AdError;)V", "GetOnAdFailedToLoad2_Lcom_google_android_gms_ads_mediation_MediationInterstitialAdapter_Lcom_google_android_gms_ads_AdError_Handler:Android.Gms.Ads.Mediation.IMediationInterstitialListenerInvoker, Xamarin.GooglePlayServices.Ads.Lite")]
-		void OnAdFailedToLoad2 (global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter? p0, global::Android.Gms.Ads.AdError errorCode);
+		void OnAdFailedToLoad2 (global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter? adapter, global::Android.Gms.Ads.AdError adError);
 
 		[Register ("onAdFailedToLoad", "(Lcom/google/android/gms/ads/mediation/MediationInterstitialAdapter;I)V", "GetOnAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationInterstitialAdapter_IHandler:Android.Gms.Ads.Mediation.IMediationInterstitialListenerInvoker, Xamarin.GooglePlayServices.Ads.Lite")]
 		void OnAdFailedToLoad (global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter? adapter, int errorCode);

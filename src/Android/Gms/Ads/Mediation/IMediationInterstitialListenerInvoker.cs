@@ -51,9 +51,9 @@ namespace Android.Gms.Ads.Mediation {
 
 		public IMediationInterstitialListenerInvoker (nint handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr class_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (class_ref);
-			JNIEnv.DeleteLocalRef (class_ref);
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate cb_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationInterstitialAdapter_;
@@ -114,22 +114,22 @@ namespace Android.Gms.Ads.Mediation {
 			return cb_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationInterstitialAdapter_Lcom_google_android_gms_ads_AdError_;
 		}
 
-		static void n_OnAdFailedToLoad2_Lcom_google_android_gms_ads_mediation_MediationInterstitialAdapter_Lcom_google_android_gms_ads_AdError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_errorCode)
+		static void n_OnAdFailedToLoad2_Lcom_google_android_gms_ads_mediation_MediationInterstitialAdapter_Lcom_google_android_gms_ads_AdError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter, IntPtr native_adError)
 		{
 			global::Android.Gms.Ads.Mediation.IMediationInterstitialListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationInterstitialListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter? p0 = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Android.Gms.Ads.AdError errorCode = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdError> (native_errorCode, JniHandleOwnership.DoNotTransfer)!;
-			__this.OnAdFailedToLoad2 (p0, errorCode);
+			global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter? adapter = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			global::Android.Gms.Ads.AdError adError = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.AdError> (native_adError, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnAdFailedToLoad2 (adapter, adError);
 		}
 
 		IntPtr id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationInterstitialAdapter_Lcom_google_android_gms_ads_AdError_;
-		public unsafe void OnAdFailedToLoad2 (global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter? p0, global::Android.Gms.Ads.AdError errorCode)
+		public unsafe void OnAdFailedToLoad2 (global::Android.Gms.Ads.Mediation.IMediationInterstitialAdapter? adapter, global::Android.Gms.Ads.AdError adError)
 		{
 			if (id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationInterstitialAdapter_Lcom_google_android_gms_ads_AdError_ == IntPtr.Zero)
 				id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationInterstitialAdapter_Lcom_google_android_gms_ads_AdError_ = JNIEnv.GetMethodID (class_ref, "onAdFailedToLoad", "(Lcom/google/android/gms/ads/mediation/MediationInterstitialAdapter;Lcom/google/android/gms/ads/AdError;)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (errorCode == null ? IntPtr.Zero : ((global::Java.Lang.Object) errorCode).Handle);
+			__args [0] = new JValue (adapter == null ? IntPtr.Zero : ((global::Java.Lang.Object) adapter).Handle);
+			__args [1] = new JValue (adError == null ? IntPtr.Zero : ((global::Java.Lang.Object) adError).Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationInterstitialAdapter_Lcom_google_android_gms_ads_AdError_, __args);
 		}
 
