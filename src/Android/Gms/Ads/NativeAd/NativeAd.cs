@@ -79,14 +79,13 @@ namespace Android.Gms.Ads.NativeAd {
 				return;
 
 			try {
-				JniObjectReference o;
 				// GetType() is passed rather than typeof(NativeAd), so the Java object is
 				// allocated as the class registered for the concrete managed subclass.
-				o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// TransferLocalRef hands the new local reference to this wrapper, which owns it
 				// from here on. The handle is set before FinishCreateInstance runs the ()V Java
 				// constructor, so the object is already bound when that constructor runs.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -888,13 +887,12 @@ namespace Android.Gms.Ads.NativeAd {
 					return;
 
 				try {
-					JniObjectReference o;
 					// GetType() makes the Java object the class registered for the concrete
 					// managed subclass.
-					o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+					var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 					// The wrapper takes over the local reference before FinishCreateInstance runs
 					// the Java constructor.
-					SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}
@@ -1054,11 +1052,10 @@ namespace Android.Gms.Ads.NativeAd {
 					return;
 
 				try {
-					JniObjectReference o;
-					o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+					var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 					// The wrapper adopts the new local reference before the ()V Java constructor
 					// runs.
-					SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}
@@ -1512,11 +1509,10 @@ namespace Android.Gms.Ads.NativeAd {
 				if (Handle != IntPtr.Zero)
 					return;
 
-				JniObjectReference o;
 				// The instance is created through this object's own JniPeerMembers and the
 				// no-argument constructor.
-				o = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				// sender is stored only after the Java object is bound.
 				this.sender = sender;
