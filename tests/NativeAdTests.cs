@@ -76,7 +76,7 @@ public class NativeAdTests {
 		var heard = new List<string> ();
 		ad.PaidEvent += (s, e) => heard.Add ($"paid {e.P0!.ValueMicros} {e.P0.CurrencyCode}");
 		ad.MuteThisAdEvent += (s, e) => heard.Add ("muted");
-		ad.UnconfirmedClickReceived += (s, e) => heard.Add ("unconfirmed " + e.P0);
+		ad.UnconfirmedClickReceived += (s, e) => heard.Add ("unconfirmed " + e.AssetId);
 		ad.UnconfirmedClickCancelled += (s, e) => heard.Add ("cancelled");
 		var data = new Android.OS.Bundle ();
 		data.PutString ("x", "1");

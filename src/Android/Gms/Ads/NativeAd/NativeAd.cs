@@ -1200,7 +1200,7 @@ namespace Android.Gms.Ads.NativeAd {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads.nativead']/interface[@name='NativeAd.UnconfirmedClickListener']/method[@name='onUnconfirmedClickReceived' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("onUnconfirmedClickReceived", "(Ljava/lang/String;)V", "GetOnUnconfirmedClickReceived_Ljava_lang_String_Handler:Android.Gms.Ads.NativeAd.NativeAd/IUnconfirmedClickListenerInvoker, Xamarin.GooglePlayServices.Ads.Lite")]
-			void OnUnconfirmedClickReceived (string? p0);
+			void OnUnconfirmedClickReceived (string? assetId);
 
 		}
 
@@ -1322,13 +1322,13 @@ namespace Android.Gms.Ads.NativeAd {
 				return cb_onUnconfirmedClickReceived_Ljava_lang_String_;
 			}
 
-			static void n_OnUnconfirmedClickReceived_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static void n_OnUnconfirmedClickReceived_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_assetId)
 			{
 				global::Android.Gms.Ads.NativeAd.NativeAd.IUnconfirmedClickListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.NativeAd.NativeAd.IUnconfirmedClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// Converts the Java string argument into a managed string. DoNotTransfer leaves
 				// the argument reference owned by the Java caller.
-				string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				__this.OnUnconfirmedClickReceived (p0);
+				string? assetId = JNIEnv.GetString (native_assetId, JniHandleOwnership.DoNotTransfer);
+				__this.OnUnconfirmedClickReceived (assetId);
 			}
 	#pragma warning restore 0169
 
@@ -1337,20 +1337,20 @@ namespace Android.Gms.Ads.NativeAd {
 			/// first use.
 			/// </summary>
 			IntPtr id_onUnconfirmedClickReceived_Ljava_lang_String_;
-			public unsafe void OnUnconfirmedClickReceived (string? p0)
+			public unsafe void OnUnconfirmedClickReceived (string? assetId)
 			{
 				if (id_onUnconfirmedClickReceived_Ljava_lang_String_ == IntPtr.Zero)
 					id_onUnconfirmedClickReceived_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onUnconfirmedClickReceived", "(Ljava/lang/String;)V");
 				// NewString creates a local reference that this method owns and must free.
-				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_assetId = JNIEnv.NewString (assetId);
 				// A single stack-allocated JValue carries the one argument, so no heap array is
 				// needed for the call.
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				__args [0] = new JValue (native_assetId);
 				JNIEnv.CallVoidMethod (this.Handle, id_onUnconfirmedClickReceived_Ljava_lang_String_, __args);
 				// Deleted right after the call, so repeated calls from managed code do not pile up
 				// local references in the current frame.
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_assetId);
 			}
 
 		}
@@ -1479,15 +1479,15 @@ namespace Android.Gms.Ads.NativeAd {
 			/// Holds the string Java passed to onUnconfirmedClickReceived, exactly as given, null
 			/// included.
 			/// </summary>
-			string? p0;
+			string? assetId;
 
-			public UnconfirmedClickReceivedEventArgs (string? p0)
+			public UnconfirmedClickReceivedEventArgs (string? assetId)
 			{
-				this.p0 = p0;
+				this.assetId = assetId;
 			}
 
-			public string? P0 {
-				get { return p0; }
+			public string? AssetId {
+				get { return assetId; }
 			}
 		}
 
@@ -1536,13 +1536,13 @@ namespace Android.Gms.Ads.NativeAd {
 			/// Fed by the ad's UnconfirmedClickReceived event.
 			/// </summary>
 			public EventHandler<global::Android.Gms.Ads.NativeAd.NativeAd.UnconfirmedClickReceivedEventArgs>? OnUnconfirmedClickReceivedHandler;
-			public void OnUnconfirmedClickReceived (string? p0)
+			public void OnUnconfirmedClickReceived (string? assetId)
 			{
 				// Each Java callback builds a new UnconfirmedClickReceivedEventArgs around the
 				// string, and every subscribed handler receives that one instance.
 				var __h = OnUnconfirmedClickReceivedHandler;
 				if (__h != null)
-					__h (sender, new global::Android.Gms.Ads.NativeAd.NativeAd.UnconfirmedClickReceivedEventArgs (p0));
+					__h (sender, new global::Android.Gms.Ads.NativeAd.NativeAd.UnconfirmedClickReceivedEventArgs (assetId));
 			}
 
 			/// <summary>
