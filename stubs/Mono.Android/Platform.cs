@@ -111,13 +111,6 @@ namespace Android.Content {
 	}
 }
 
-namespace Android.Content.Res {
-	[Register ("android/content/res/Resources", DoNotGenerateAcw=true)]
-	public class Resources : Java.Lang.Object {
-		protected Resources (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-}
-
 namespace Android.Util {
 	[Register ("android/util/AttributeSet", "", "")]
 	public interface IAttributeSet : IJavaObject {

@@ -9,13 +9,9 @@
  * override them.
  */
 using System;
-using System.Runtime.CompilerServices;
 using Android.Runtime;
-using Android.Views;
 using Android.OS;
 using Java.Interop;
-using Android.Graphics;
-using Android.Content.Res;
 
 namespace Android.Gms.Ads {
 	public partial class AdLoader {

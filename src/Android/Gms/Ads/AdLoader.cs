@@ -8,13 +8,9 @@
  * loader Java returns.
  */
 using System;
-using System.Runtime.CompilerServices;
 using Android.Runtime;
-using Android.Views;
 using Android.OS;
 using Java.Interop;
-using Android.Graphics;
-using Android.Content.Res;
 
 namespace Android.Gms.Ads {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='AdLoader']"
